@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Configuration;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Test helpers: reach the forms' own handlers and close the message boxes they show.</summary>
+static class UI
+{
+    /// <summary>Sets and saves every setting to its default (Mono's Reset does not always).</summary>
+    public static void Defaults(ApplicationSettingsBase settings)
+    {
+        foreach (SettingsProperty p in settings.Properties)
+        {
+            settings[p.Name] = TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString((string)p.DefaultValue);
+        }
+        settings.Save();
+    }
+
+    public static T Find<T>(Form form, string name) where T : Control
+    {
+        return (T)form.Controls.Find(name, true)[0];
+    }
+
+    public static void Invoke(object target, string method, params object[] args)
+    {
+        target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+            .Invoke(target, args);
+    }
+
+    /// <summary>Runs the action and closes every message box it opens; returns their captions.</summary>
+    public static List<string> ClosingMessageBoxes(Action action)
+    {
+        List<string> captions = new List<string>();
+        Timer timer = new Timer { Interval = 50 };
+        timer.Tick += delegate
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open.GetType().Name == "MessageBoxForm")
+                {
+                    captions.Add(open.Text);
+                    open.Close();
+                    break;
+                }
+            }
+        };
+        timer.Start();
+        try { action(); } finally { timer.Stop(); timer.Dispose(); }
+        return captions;
+    }
+}
