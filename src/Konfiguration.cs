@@ -152,6 +152,7 @@ namespace RoboPhotoMIVOLIXEdition
             {
                 Settings.Default.printfile = tb_printlabel.Text;
             }
+            Settings.Default.ptburnpath = tb_ptburnpath.Text;
             Settings.Default.closedisc = chk_closedisc.Checked;
             Settings.Default.copies = Convert.ToInt16(copies_updown.Value);
             Settings.Default.AddonPicPrintExtension = chk_AddonPicextension.Checked;
