@@ -186,6 +186,11 @@ namespace RoboPhotoMIVOLIXEdition
 							});
 							break;
 					}
+					// The second entry of cb_sort_up_down (pictureSortDown) sorts descending.
+					if (Properties.Settings.Default.PictureSortOrder == 1)
+					{
+						fileInfos.Reverse();
+					}
 
 					foreach (FileInfo file in fileInfos)
 					{

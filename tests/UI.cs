@@ -32,10 +32,10 @@ static class UI
             .Invoke(target, args);
     }
 
-    /// <summary>Runs the action and closes every message box it opens; returns their captions.</summary>
+    /// <summary>Runs the action and closes every message box it opens; returns their texts.</summary>
     public static List<string> ClosingMessageBoxes(Action action)
     {
-        List<string> captions = new List<string>();
+        List<string> texts = new List<string>();
         Timer timer = new Timer { Interval = 50 };
         timer.Tick += delegate
         {
@@ -43,7 +43,7 @@ static class UI
             {
                 if (open.GetType().Name == "MessageBoxForm")
                 {
-                    captions.Add(open.Text);
+                    texts.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open));
                     open.Close();
                     break;
                 }
@@ -51,6 +51,6 @@ static class UI
         };
         timer.Start();
         try { action(); } finally { timer.Stop(); timer.Dispose(); }
-        return captions;
+        return texts;
     }
 }
