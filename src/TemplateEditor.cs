@@ -782,6 +782,7 @@ namespace RoboPhotoMIVOLIXEdition
             VorlagenVerzeichnis = Properties.Settings.Default.RoboPhotoData + "\\templates\\" + CurrentTemplateNr.ToString();
 
             System.IO.Directory.CreateDirectory(VorlagenVerzeichnis);
+            CopyDirectory(Properties.Settings.Default.RoboPhotoData + "\\templates\\" + FCT.TemplateNummer.ToString(), VorlagenVerzeichnis, true);
 
             lb_TemplatePath.Text = VorlagenVerzeichnis;
 

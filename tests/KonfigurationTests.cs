@@ -55,7 +55,7 @@ public class KonfigurationTests
         Konfiguration form = Open();
         UI.Find<TextBox>(form, "tb_volumeName").Text = "Meine Fotos";
         UI.Find<NumericUpDown>(form, "copies_updown").Value = 5;
-        var texts = UI.ClosingMessageBoxes(() => UI.Find<Button>(form, "OK_Button").PerformClick());
+        var texts = UI.ClosingDialogs(() => UI.Find<Button>(form, "OK_Button").PerformClick());
 
         Assert.Equal(new[] { "Der Volume Name darf keine Leerzeichen und/oder Sonderzeichen enthalten." }, texts);
         Assert.False(form.IsDisposed);

@@ -72,11 +72,11 @@ public class SplitFrmTests
     {
         SplitFrm form = Open(0, 0);
         Button go = UI.Find<Button>(form, "btn_go");
-        Assert.Equal(new[] { sprache.SplitTool_NoFilesFound }, UI.ClosingMessageBoxes(go.PerformClick));
+        Assert.Equal(new[] { sprache.SplitTool_NoFilesFound }, UI.ClosingDialogs(go.PerformClick));
 
         File.WriteAllText(Path.Combine(von, "bild.jpg"), "");
         UI.Find<TextBox>(form, "tb_ziel").Text = Path.Combine(ziel, "fehlt");
-        Assert.Equal(new[] { sprache.SplitToolCopyDirectories }, UI.ClosingMessageBoxes(go.PerformClick));
+        Assert.Equal(new[] { sprache.SplitToolCopyDirectories }, UI.ClosingDialogs(go.PerformClick));
 
         Assert.Empty(Directory.GetFileSystemEntries(ziel));
         form.Close();

@@ -32,18 +32,22 @@ static class UI
             .Invoke(target, args);
     }
 
-    /// <summary>Runs the action and closes every message box it opens; returns their texts.</summary>
-    public static List<string> ClosingMessageBoxes(Action action)
+    /// <summary>
+    /// Runs the action and closes every modal dialog it opens; returns the message boxes' texts
+    /// and the other dialogs' type names.
+    /// </summary>
+    public static List<string> ClosingDialogs(Action action)
     {
-        List<string> texts = new List<string>();
+        List<string> shown = new List<string>();
         Timer timer = new Timer { Interval = 50 };
         timer.Tick += delegate
         {
             foreach (Form open in Application.OpenForms)
             {
-                if (open.GetType().Name == "MessageBoxForm")
+                if (open.Modal)
                 {
-                    texts.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open));
+                    FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    shown.Add(text == null ? open.GetType().Name : (string)text.GetValue(open));
                     open.Close();
                     break;
                 }
@@ -51,6 +55,6 @@ static class UI
         };
         timer.Start();
         try { action(); } finally { timer.Stop(); timer.Dispose(); }
-        return texts;
+        return shown;
     }
 }
