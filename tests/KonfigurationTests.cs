@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -77,5 +78,19 @@ public class KonfigurationTests
         typ.SelectedItem = "CD";
         Assert.Equal(new[] { "JOLIET", "UDF102" }, format.Items.Cast<string>());
         form.Close();
+    }
+
+    [Fact]
+    public void AFirstSaveFromAnotherToolKeepsTheDiscTypeTheDialogNeeds()
+    {
+        // As on a machine where nothing was saved yet: this test run's user.config is removed.
+        foreach (string config in Directory.GetFiles(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "user.config", SearchOption.AllDirectories))
+        {
+            if (config.Contains("PhotoDisc.Tests")) File.Delete(config);
+        }
+        Settings erster = new Settings();
+        erster.SplitFolderLength = 4;
+        erster.Save();
+        Assert.Equal("CD", new Settings().DISC_TYPE);
     }
 }
