@@ -8,7 +8,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>Test helpers: reach the forms' own handlers and close the message boxes they show.</summary>
+/// <summary>Test helpers: reset the settings, reach the forms' own handlers and close the dialogs they show.</summary>
 static class UI
 {
     /// <summary>Sets and saves every setting to its default (Mono's Reset does not always).</summary>
