@@ -116,12 +116,12 @@ namespace RoboPhotoMIVOLIXEdition
 
             LoadSettings();
 
-            Ersetzen(IndexHTML);
-
             if (File.Exists(ServiceHTML))
             {
                 Ersetzen(ServiceHTML);
             }
+
+            Ersetzen(IndexHTML);
 
             try
             {
@@ -886,11 +886,12 @@ namespace RoboPhotoMIVOLIXEdition
                         Properties.Settings.Default.templateLocation = FBD.SelectedPath;
                         Properties.Settings.Default.Save();
                         TemplateSettings.Default.Save();
-                        // A new editor is opened on the chosen folder so the whole Load sequence
-                        // runs again, and then this one closes.
+                        // This editor closes first, so its FormClosing does not overwrite the working
+                        // files, and then a new editor is shown on the chosen folder so the whole Load
+                        // sequence runs again.
                         TemplateEditor TE = new TemplateEditor();
-                        TE.Show();
                         this.Close();
+                        TE.Show();
 
                     }
                     else

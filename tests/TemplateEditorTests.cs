@@ -41,6 +41,7 @@ public class TemplateEditorTests
     {
         TemplateEditor editor = Open();
         Assert.Equal(vorlage.Replace('/', '\\'), Settings.Default.templateLocation.Replace('/', '\\'));
+        Assert.DoesNotContain("##", File.ReadAllText(Path.Combine(tmp, "index.html")));
         UI.Find<TextBox>(editor, "tb_YOURNAME").Text = "Anna Muster";
         UI.Find<TextBox>(editor, "tb_YOURSLOGAN").Text = "Fotos mit Herz";
         UI.Find<TextBox>(editor, "tb_ABOUTDESC").Lines = new[] { "eins", "zwei" };
@@ -83,6 +84,18 @@ public class TemplateEditorTests
         Assert.Equal(new[] { "a", "b" }, UI.Find<TextBox>(editor, "tb_Text1").Lines.Take(2));
         Assert.Equal("mein.gif", UI.Find<Label>(editor, "lbl_logoname").Text);
         editor.Close();
+    }
+
+    [Fact]
+    public void OeffnenReopensTheEditorOnAFilledPage()
+    {
+        TemplateEditor editor = Open();
+        ToolStripItem oeffnen = ((ToolStrip)UI.Find<Control>(editor, "toolStrip1")).Items["öffnenToolStripButton"];
+        Assert.Equal(new[] { "DialogForm" }, UI.ClosingDialogs(oeffnen.PerformClick, DialogResult.OK));
+
+        Assert.True(editor.IsDisposed);
+        Assert.DoesNotContain("##", File.ReadAllText(Path.Combine(tmp, "index.html")));
+        Application.OpenForms.OfType<TemplateEditor>().Single().Close();
     }
 
     [Fact]

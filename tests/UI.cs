@@ -33,10 +33,10 @@ static class UI
     }
 
     /// <summary>
-    /// Runs the action and closes every modal dialog it opens; returns the message boxes' texts
-    /// and the other dialogs' type names.
+    /// Runs the action and closes every modal dialog it opens with the given answer; returns the
+    /// message boxes' texts and the other dialogs' type names.
     /// </summary>
-    public static List<string> ClosingDialogs(Action action)
+    public static List<string> ClosingDialogs(Action action, DialogResult answer = DialogResult.Cancel)
     {
         List<string> shown = new List<string>();
         Timer timer = new Timer { Interval = 50 };
@@ -48,7 +48,7 @@ static class UI
                 {
                     FieldInfo text = open.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     shown.Add(text == null ? open.GetType().Name : (string)text.GetValue(open));
-                    open.Close();
+                    open.DialogResult = answer;
                     break;
                 }
             }
