@@ -227,7 +227,7 @@ namespace RoboPhotoMIVOLIXEdition
 
         /// <summary>
         /// Leave fires as focus moves to OK, so this runs before the character check. Over 11
-        /// characters only warns; over 32 the name is cut to 31, e.g. 40 → 31.
+        /// characters only warns; over 32 the name is cut to 32, e.g. 40 → 32.
         /// </summary>
         private void tb_volumeName_Leave(object sender, EventArgs e)
         {
@@ -238,7 +238,7 @@ namespace RoboPhotoMIVOLIXEdition
 
             if (tb_volumeName.Text.Length > 32)
             {
-                tb_volumeName.Text = tb_volumeName.Text.Substring(0, 31);
+                tb_volumeName.Text = tb_volumeName.Text.Substring(0, 32);
             }
         }
 

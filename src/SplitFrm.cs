@@ -98,9 +98,9 @@ namespace RoboPhotoMIVOLIXEdition
 			}
 			else
 			{
-				// On Windows a three-letter pattern like "*.jpg" also matches longer extensions
-				// such as ".jpeg".
-				string[] von_dateien = Directory.GetFiles(tb_von.Text, "*.jpg", SearchOption.TopDirectoryOnly);
+				// The saved filter option is the search pattern, "*.jpg" by default. On Windows a
+				// three-letter pattern like "*.jpg" also matches longer extensions such as ".jpeg".
+				string[] von_dateien = Directory.GetFiles(tb_von.Text, Properties.Settings.Default.FilterOption, SearchOption.TopDirectoryOnly);
 
 				if (von_dateien.Length == 0)
 				{

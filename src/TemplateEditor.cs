@@ -73,7 +73,7 @@ namespace RoboPhotoMIVOLIXEdition
 
 
             // If the template has no services.html, the first .html file other than index.html is
-            // used as the second page. The tab's Name is set to that file name.
+            // used as the second page. The tab's caption shows that file name.
             if (!ArrayContains(DateienInArbeitsverzeichnis, DNServicesHTML))
             {
                 for (int i = 0; i < DateienInArbeitsverzeichnis.Length; i++)
@@ -82,7 +82,7 @@ namespace RoboPhotoMIVOLIXEdition
                     if (Path.GetFileName(DateienInArbeitsverzeichnis[i]) != DNIndexHTML)
                     {
                         DNServicesHTML = Path.GetFileName(DateienInArbeitsverzeichnis[i]);
-                        tabPageService.Name = DNServicesHTML;
+                        tabPageService.Text = DNServicesHTML;
                         break;
                     }
 
@@ -116,12 +116,12 @@ namespace RoboPhotoMIVOLIXEdition
 
             LoadSettings();
 
+            Ersetzen(IndexHTML);
+
             if (File.Exists(ServiceHTML))
             {
                 Ersetzen(ServiceHTML);
             }
-
-            Ersetzen(IndexHTML);
 
             try
             {
@@ -282,8 +282,8 @@ namespace RoboPhotoMIVOLIXEdition
             }
 
 
-            // After saving, the working copy is removed. It exists again only after
-            // KomplettÜberKopieren runs.
+            // After saving, the working copy is removed and rebuilt from the template, and the
+            // selected tab's page is filled again, so editing can go on.
             try
             {
                 System.IO.Directory.Delete(WorkDir, true);
@@ -293,6 +293,8 @@ namespace RoboPhotoMIVOLIXEdition
                 
                 
             }
+            KomplettÜberKopieren();
+            NavigateToTabUrl();
 
         }
         
@@ -312,19 +314,19 @@ namespace RoboPhotoMIVOLIXEdition
 
         private String[] LadeMultiLines(String Eingabe)
         {
-            // Regex.Split keeps the empty piece after the last separator. For example,
-            // "a</br>b</br>" gives "a", "b", "". An empty setting gives one empty line.
-            return System.Text.RegularExpressions.Regex.Split(Eingabe, "</br>");
+            // Each stored line ends with </br>, so the last one is dropped before splitting. For
+            // example, "a</br>b</br>" gives "a", "b". An empty setting gives one empty line.
+            return System.Text.RegularExpressions.Regex.Split(System.Text.RegularExpressions.Regex.Replace(Eingabe, "</br>$", ""), "</br>");
         
         }
 
         /// <summary>
         /// Copies files and subfolders recursively. It returns true also when SourcePath does not
-        /// exist. On an exception it shows the message and returns false.
+        /// exist. On an exception, here or in a subfolder, it shows the message and returns false.
         /// </summary>
         private static bool CopyDirectory(String SourcePath, String DestinationPath, Boolean overwriteexisting)
         {
-            Boolean ret = false;
+            Boolean ret = true;
 
             try
             {
@@ -350,7 +352,6 @@ namespace RoboPhotoMIVOLIXEdition
                             ret = false;
                     }
                 }
-                ret = true;
             }
             catch (Exception ex)
             {
@@ -394,10 +395,9 @@ namespace RoboPhotoMIVOLIXEdition
         private void Ersetzen(String Datei)
         {
 
-            // RefreshFiles copies the file of the selected tab back from the template folder, so
-            // the ## placeholders are present again before they are replaced. Without it a second
-            // pass would find no tokens left.
-            RefreshFiles();
+            // Datei is copied back from the template folder at the start of the try below, so the
+            // ## placeholders are present again before they are replaced. Without it a second pass
+            // would find no tokens left. A failed copy is shown and nothing is filled.
             
             // Both arrays have 22 slots and the loop below walks all of them, so every index from
             // 0 to 21 must be given a pattern and a text. A null pattern would make Regex.Replace
@@ -539,6 +539,7 @@ namespace RoboPhotoMIVOLIXEdition
             try
             {
 
+                System.IO.File.Copy(VorlagenVerzeichnis + "\\" + Path.GetFileName(Datei), Datei, true);
                 String Datatext = String.Empty;
 
 
@@ -562,8 +563,9 @@ namespace RoboPhotoMIVOLIXEdition
 
 
                     // Each token is used as a regex pattern. The ##NAME## tokens contain no regex
-                    // metacharacters, so they match literally.
-                    Datatext = System.Text.RegularExpressions.Regex.Replace(Datatext, Suchtext[i], Ersetztext[i]);
+                    // metacharacters, so they match literally. A $ in the text is doubled so it is
+                    // written as it stands, not read as a substitution.
+                    Datatext = System.Text.RegularExpressions.Regex.Replace(Datatext, Suchtext[i], Ersetztext[i].Replace("$", "$$"));
 
                 }
 
@@ -783,6 +785,7 @@ namespace RoboPhotoMIVOLIXEdition
 
             System.IO.Directory.CreateDirectory(VorlagenVerzeichnis);
             CopyDirectory(Properties.Settings.Default.RoboPhotoData + "\\templates\\" + FCT.TemplateNummer.ToString(), VorlagenVerzeichnis, true);
+            FCT.Dispose();
 
             lb_TemplatePath.Text = VorlagenVerzeichnis;
 

@@ -38,7 +38,8 @@ public class SplitFrmTests
         Directory.CreateDirectory(Path.Combine(ziel, "alt"));
         File.WriteAllText(Path.Combine(ziel, "bleibt.txt"), "");
         SplitFrm form = Open(7, 0);
-        UI.Find<TextBox>(form, "tb_filteroption").Text = "Urlaub";
+        File.WriteAllText(Path.Combine(von, "anders.jpg"), "");
+        UI.Find<TextBox>(form, "tb_filteroption").Text = "bild*.jpg";
         UI.Find<Button>(form, "btn_go").PerformClick();
 
         Assert.Equal(new[] { "00001", "00002", "00003" }, Directory.GetDirectories(ziel).Select(Path.GetFileName).OrderBy(n => n));
@@ -53,7 +54,7 @@ public class SplitFrmTests
 
         form = new SplitFrm();
         form.Show();
-        Assert.Equal("Urlaub", UI.Find<TextBox>(form, "tb_filteroption").Text);
+        Assert.Equal("bild*.jpg", UI.Find<TextBox>(form, "tb_filteroption").Text);
         form.Close();
     }
 

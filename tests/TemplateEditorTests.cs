@@ -74,6 +74,9 @@ public class TemplateEditorTests
         File.WriteAllText(Path.Combine(tmp, "images", "mein.gif"), "gif");
         UI.Find<Label>(editor, "lbl_logoname").Text = "mein.gif";
         ((ToolStrip)UI.Find<Control>(editor, "toolStrip1")).Items["speichernToolStripButton"].PerformClick();
+        UI.Find<TextBox>(editor, "tb_YOURNAME").Text = "Berta";
+        Assert.Empty(UI.ClosingDialogs(() => UI.Invoke(editor, "tb_YOURNAME_Leave", editor, EventArgs.Empty)));
+        Assert.Contains("<h1>Berta</h1>", File.ReadAllText(Path.Combine(tmp, "index.html")));
         editor.Close();
 
         TemplateSettings.Default.Reload();
@@ -81,8 +84,21 @@ public class TemplateEditorTests
         Assert.True(File.Exists(Path.Combine(vorlage, "images", "mein.gif")));
 
         editor = Open();
-        Assert.Equal(new[] { "a", "b" }, UI.Find<TextBox>(editor, "tb_Text1").Lines.Take(2));
+        Assert.Equal(new[] { "a", "b" }, UI.Find<TextBox>(editor, "tb_Text1").Lines);
+        // Mono's TextBox drops a trailing empty line itself, so the stored form is split directly.
+        Assert.Equal(new[] { "a", "b" }, UI.Invoke(editor, "LadeMultiLines", "a</br>b</br>"));
         Assert.Equal("mein.gif", UI.Find<Label>(editor, "lbl_logoname").Text);
+        editor.Close();
+    }
+
+    [Fact]
+    public void AnotherSecondPageIsFilledWhenItsTabIsShown()
+    {
+        File.Move(Path.Combine(vorlage, "services.html"), Path.Combine(vorlage, "galerie.html"));
+        TemplateEditor editor = Open();
+        UI.Find<TextBox>(editor, "tb_Headline1").Text = "Hochzeiten";
+        UI.Find<TabControl>(editor, "tabControl1").SelectedIndex = 1;
+        Assert.Contains("<h2>Hochzeiten</h2>", File.ReadAllText(Path.Combine(tmp, "galerie.html")));
         editor.Close();
     }
 

@@ -26,9 +26,9 @@ static class UI
         return (T)form.Controls.Find(name, true)[0];
     }
 
-    public static void Invoke(object target, string method, params object[] args)
+    public static object Invoke(object target, string method, params object[] args)
     {
-        target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+        return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
             .Invoke(target, args);
     }
 

@@ -72,7 +72,7 @@ namespace RoboPhotoMIVOLIXEdition.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        [global::System.Configuration.DefaultSettingValueAttribute("*.jpg")]
         public string FilterOption {
             get {
                 return ((string)(this["FilterOption"]));
