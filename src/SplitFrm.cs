@@ -56,9 +56,7 @@ namespace RoboPhotoMIVOLIXEdition
 		/// <returns>Value from parameter parsed to a String</returns>
 		private string NullerZahl(short Eingangszahl)
 		{
-			string Ausgang = "";
-
-			Ausgang = Convert.ToString(Eingangszahl);
+			string Ausgang = Convert.ToString(Eingangszahl);
 
 			if (Properties.Settings.Default.SplitFolderLength > 0)
 			{
@@ -120,7 +118,6 @@ namespace RoboPhotoMIVOLIXEdition
 						}
 					}
 					
-					short counter = 1;
 					short counter_in_folder = 0;
 					short unterordner_counter = 1;
 
@@ -213,9 +210,8 @@ namespace RoboPhotoMIVOLIXEdition
 							string unterordner_Nummer = NullerZahl(unterordner_counter);
 							toolStripStatusLabel1.Text = sprache.SplitTool_Copying + " " + tb_ziel.Text + "\\" + unterordner_Nummer + "\\" + file.Name;
 							File.Copy(bild, tb_ziel.Text + "\\" + unterordner_Nummer + "\\" + file.Name);
-							counter_in_folder += +1;
+							counter_in_folder += 1;
 						}
-						counter += +1;
 						progressBar1.Value += 1;
 					}
 					toolStripStatusLabel1.Text = sprache.SplitTool_finished;
