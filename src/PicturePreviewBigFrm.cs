@@ -12,8 +12,8 @@ namespace RoboPhotoMIVOLIXEdition
 
         private void PicturePreviewBigFrm_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Character 27 is Escape; KeyPreview lets the form receive it whatever has focus.
-            if (e.KeyChar == (char)27)//ESC gedrückt
+            // KeyPreview lets the form receive Escape whatever has focus.
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 this.Close();
             }

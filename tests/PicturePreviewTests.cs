@@ -24,7 +24,7 @@ public class PicturePreviewTests
         }
         Assert.Equal(new Size(40, 30), box.Image.Size);
 
-        UI.Invoke(form, "OnKeyPress", new KeyPressEventArgs((char)27));
+        UI.Invoke(form, "OnKeyPress", new KeyPressEventArgs((char)Keys.Escape));
         Assert.True(form.IsDisposed);
     }
 }
