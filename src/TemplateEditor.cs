@@ -598,32 +598,32 @@ namespace RoboPhotoMIVOLIXEdition
 
             Galcode = Galcode + "<li><a href=\"DemoImages\\1.jpg\" rel=\"" + tb_PicGalleryRel.Text + "\"  class=\"" + tb_PicGalleryClass.Text + "\" title=\"1.jpg\"><img src=\"DemoImages\\1.jpg\" /></a></li>";
 
-            if ((Int32)num_PicsInGallery.Value > 1)
+            if (num_PicsInGallery.Value > 1)
             {
                 Galcode = Galcode + "<li><a href=\"DemoImages\\2.jpg\" rel=\"" + tb_PicGalleryRel.Text + "\"  class=\"" + tb_PicGalleryClass.Text + "\" title=\"2.jpg\"><img src=\"DemoImages\\2.jpg\" /></a></li>";
             }
 
-            if ((Int32)num_PicsInGallery.Value > 2)
+            if (num_PicsInGallery.Value > 2)
             {
              Galcode = Galcode + "<li><a href=\"DemoImages\\3.jpg\" rel=\"" + tb_PicGalleryRel.Text + "\"  class=\"" + tb_PicGalleryClass.Text + "\" title=\"3.jpg\"><img src=\"DemoImages\\3.jpg\" /></a></li>";
             }
             
-            if ((Int32)num_PicsInGallery.Value > 3)
+            if (num_PicsInGallery.Value > 3)
             {
                 Galcode = Galcode + "<li><a href=\"DemoImages\\4.jpg\" rel=\"" + tb_PicGalleryRel.Text + "\"  class=\"" + tb_PicGalleryClass.Text + "\" title=\"4.jpg\"><img src=\"DemoImages\\4.jpg\" /></a></li>";
             }
             
-            if ((Int32)num_PicsInGallery.Value > 4)
+            if (num_PicsInGallery.Value > 4)
             {
                 Galcode = Galcode + "<li><a href=\"DemoImages\\5.jpg\" rel=\"" + tb_PicGalleryRel.Text + "\"  class=\"" + tb_PicGalleryClass.Text + "\" title=\"5.jpg\"><img src=\"DemoImages\\5.jpg\" /></a></li>";
             }
             
-            if ((Int32)num_PicsInGallery.Value > 5)
+            if (num_PicsInGallery.Value > 5)
             {
                 Galcode = Galcode + "<li><a href=\"DemoImages\\6.jpg\" rel=\"" + tb_PicGalleryRel.Text + "\"  class=\"" + tb_PicGalleryClass.Text + "\" title=\"6.jpg\"><img src=\"DemoImages\\6.jpg\" /></a></li>";
             }
             
-            if ((Int32)num_PicsInGallery.Value > 6)
+            if (num_PicsInGallery.Value > 6)
             {
                 Galcode = Galcode + "<li><a href=\"DemoImages\\7.jpg\" rel=\"" + tb_PicGalleryRel.Text + "\"  class=\"" + tb_PicGalleryClass.Text + "\" title=\"7.jpg\"><img src=\"DemoImages\\7.jpg\" /></a></li>";
             }
